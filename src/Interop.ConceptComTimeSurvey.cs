@@ -196,6 +196,23 @@ namespace ConceptComTimeSurvey
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
     
     // *********************************************************************
+    //  Interface: __cptTimeSurveyQty_Event
+    //  Source Interface: __cptTimeSurveyQty
+    // *********************************************************************
+    /// <summary>
+    ///   Interface __cptTimeSurveyQty_Event
+    ///   The runtime creates __cptTimeSurveyQty_EventProvider for a component object and routes
+    ///   += and -= on ChangeRilRight to it.
+    /// </summary>
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface __cptTimeSurveyQty_Event
+    {
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
+    
+    // *********************************************************************
     //  Interface: _cptTimeSurvey
     //  GUID     : {58321FF0-A7E0-4486-A9E1-DB2190E731BC}
     // *********************************************************************
@@ -439,6 +456,71 @@ namespace ConceptComTimeSurvey
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809354)]
         void RestoreOriginal();
+    }
+
+    // *********************************************************************
+    //  Interface: cptTimeSurveyErrs
+    //  GUID     : {E2B5F5A9-1098-4E67-BE74-BF52D8BFAE00}
+    // *********************************************************************
+    /// <summary>
+    ///   Interface cptTimeSurveyErrs
+    ///   GUID: {E2B5F5A9-1098-4E67-BE74-BF52D8BFAE00}
+    /// </summary>
+    [ComImport]
+    [Guid("E2B5F5A9-1098-4E67-BE74-BF52D8BFAE00")]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+
+    // *********************************************************************
+    //  Interface: cptTimeSurveyObj
+    //  GUID     : {20EF2FE7-6C1A-4E64-BF69-1C63CBE0C38D}
+    // *********************************************************************
+    /// <summary>
+    ///   Interface cptTimeSurveyObj
+    ///   GUID: {20EF2FE7-6C1A-4E64-BF69-1C63CBE0C38D}
+    /// </summary>
+    [ComImport]
+    [Guid("20EF2FE7-6C1A-4E64-BF69-1C63CBE0C38D")]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+
+    // *********************************************************************
+    //  Interface: cptTimeSurveyDets
+    //  GUID     : {397290F6-60E1-4494-9A96-95FB0E9DAA5A}
+    // *********************************************************************
+    /// <summary>
+    ///   Interface cptTimeSurveyDets
+    ///   GUID: {397290F6-60E1-4494-9A96-95FB0E9DAA5A}
+    /// </summary>
+    [ComImport]
+    [Guid("397290F6-60E1-4494-9A96-95FB0E9DAA5A")]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
+    }
+
+    // *********************************************************************
+    //  Enum: xn_eTimeSurveyProductionSheets
+    // *********************************************************************
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+
+    // *********************************************************************
+    //  Enum: xn_eWriteAndCheckRollBacks
+    // *********************************************************************
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError,
+    }
+
+    // *********************************************************************
+    //  Enum: xn_eTimeSurveyModes
+    // *********************************************************************
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction,
     }
 }
 #pragma warning restore 1591
