@@ -1,7 +1,5 @@
 namespace ConceptComTimeSurvey
 {
-    using System;
-    
     
     /// <summary>
     /// EventProvider for event __cptTimeSurveyQty: the event of __cptTimeSurveyQty_Event and the
