@@ -74,9 +74,9 @@ namespace ConceptComTimeSurvey
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid eventId = new Guid(new byte[] {155, 207, 90, 106, 79, 249, 110, 70, 149, 236, 124, 206, 231, 29, 41, 202});
-            // The connection point is found by the event interface's identifier built on the line
-            // above. If the lookup fails, nothing can be advised.
+            Guid eventId = typeof(__cptTimeSurveyQty).GUID;
+            // The connection point is found by the event interface's identifier. If the lookup
+            // fails, nothing can be advised.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out pCP);
             this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
             // A fresh list is made whenever the connection point is found again, so sinks from an
