@@ -27,7 +27,7 @@ namespace ConceptComTimeSurvey
         public int m_dwCookie;
         
         /// <summary>
-        /// A new sink has no cookie and no delegate until add_ChangeRilRight fills them in after
+        /// A new sink has no cookie and no delegate until add_ChangeRilRight fills them in through
         /// Advise.
         /// </summary>
         internal __cptTimeSurveyQty_SinkHelper()
@@ -73,12 +73,10 @@ namespace ConceptComTimeSurvey
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pCP = null;
             Guid eventId = typeof(__cptTimeSurveyQty).GUID;
             // The connection point is found by the event interface's identifier. If the lookup
             // fails, nothing can be advised.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out this.m_ConnectionPoint);
             // A fresh list is made whenever the connection point is found again, so sinks from an
             // earlier round are never carried over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -98,14 +96,11 @@ namespace ConceptComTimeSurvey
                     this.Init();
                 }
                 __cptTimeSurveyQty_SinkHelper sinkHelper = new __cptTimeSurveyQty_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the delegate is stored. A notice that arrives in between
                 // reaches a sink whose delegate is still null, and ChangeRilRight on the sink then
-                // does nothing.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                // The cookie is the only way to detach this sink later; remove_ChangeRilRight
-                // passes it back to Unadvise.
-                sinkHelper.m_dwCookie = cookie;
+                // does nothing. The cookie, the only way to detach this sink later, goes straight
+                // into the sink; remove_ChangeRilRight passes it back to Unadvise.
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ChangeRilRightDelegate = handler;
                 // There is one sink helper per added handler, each advised on its own. Adding the
                 // same handler twice gives two connections, and each one fires.
