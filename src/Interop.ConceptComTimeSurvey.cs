@@ -125,7 +125,7 @@ namespace ConceptComTimeSurvey
                         // removed. A handler added twice needs two removes, and removing a handler
                         // that was never added changes nothing.
                         if (((sinkHelper.m_ChangeRilRightDelegate != null) 
-                                    && (sinkHelper.m_ChangeRilRightDelegate.Equals(handler) == true)))
+                                    && sinkHelper.m_ChangeRilRightDelegate.Equals(handler)))
                         {
                             // The sink leaves the list before Unadvise is called, so it is no
                             // longer tracked even if Unadvise throws.
