@@ -73,10 +73,12 @@ namespace ConceptComTimeSurvey
         /// </summary>
         private void Init()
         {
+            IConnectionPoint pCP = null;
             Guid eventId = typeof(__cptTimeSurveyQty).GUID;
             // The connection point is found by the event interface's identifier. If the lookup
             // fails, nothing can be advised.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out this.m_ConnectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A fresh list is made whenever the connection point is found again, so sinks from an
             // earlier round are never carried over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
